@@ -1,0 +1,15 @@
+namespace Opsive.Shared.Utility
+{
+    using System;
+
+    /// <summary>
+    /// Allows the text to be overriden.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = false, Inherited = false)]
+    public class LabelOverride : Attribute
+    {
+        private string m_Text;
+
+        public string Text { get { return m_Text; } }
+    }
+}
