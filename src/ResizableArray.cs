@@ -22,6 +22,7 @@ namespace Opsive.Shared.Utility
         public ResizableArray() { Initialize(0); }
 
         public int Count { get { return m_Count; } }
+        public Array Array { get { return m_Array; } }
         public bool IsFixedSize { get { return m_Array.IsFixedSize; } }
         public bool IsReadOnly { get { return m_Array.IsReadOnly; } }
         public bool IsSynchronized { get { return m_Array.IsSynchronized; } }
@@ -177,6 +178,22 @@ namespace Opsive.Shared.Utility
         }
 
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+
+        /// <summary>
+        /// The live Count elements, without copying them.
+        /// </summary>
+        public IReadOnlyList<T> AsList() { return this; }
+
+        /// <summary>
+        /// Wraps the array without copying it; Count is its length.
+        /// </summary>
+        public static implicit operator ResizableArray<T>(T[] array)
+        {
+            var resizableArray = new ResizableArray<T>();
+            resizableArray.m_Array = array;
+            resizableArray.m_Count = array.Length;
+            return resizableArray;
+        }
 
         /// <summary>
         /// For [a,b] this yields "|-0-| a |-1-| b ".
