@@ -85,9 +85,9 @@ namespace Opsive.Shared.Utility
                 System.Array.Resize<T>(ref m_Array, index + 1);
                 m_Count = index+1;
             } else {
-                // Appending the last element raises both the array length and m_Count by one, so
-                // the shift loop has room.
-                Add(m_Array[m_Count-1]);
+                // Appending the last element (a default one when empty) raises both the array length
+                // and m_Count by one, so the shift loop has room.
+                Add(m_Count > 0 ? m_Array[m_Count-1] : default(T));
                 for (int i = m_Count-1; i > index; --i) {
                     m_Array[i] = m_Array[i - 1];
                 }
