@@ -30,7 +30,7 @@ namespace Opsive.Shared.Utility
                     return false;
                 }
 
-                dict.Add(id, obj);
+                dict[id] = obj;
                 m_GlobalObjectDictionary[typeof(T)] = dict;
             }
             else
