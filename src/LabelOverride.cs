@@ -11,5 +11,14 @@ namespace Opsive.Shared.Utility
         private string m_Text;
 
         public string Text { get { return m_Text; } }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LabelOverride"/> class.
+        /// </summary>
+        /// <param name="text">The text that should be shown.</param>
+        public LabelOverride(string text)
+        {
+            m_Text = text;
+        }
     }
 }

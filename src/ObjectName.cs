@@ -11,5 +11,14 @@ namespace Opsive.Shared.Utility
         private string m_Name;
 
         public string Name { get { return m_Name; } }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ObjectName"/> class.
+        /// </summary>
+        /// <param name="name">The name that should be shown for the type.</param>
+        public ObjectName(string name)
+        {
+            m_Name = name;
+        }
     }
 }

@@ -11,5 +11,14 @@ namespace Opsive.Shared.Utility
         private Type m_ReturnType;
 
         public Type ReturnType { get { return m_ReturnType; } }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ReflectedTypeAttribute"/> class.
+        /// </summary>
+        /// <param name="returnType">The type that should be shown.</param>
+        public ReflectedTypeAttribute(Type returnType)
+        {
+            m_ReturnType = returnType;
+        }
     }
 }
