@@ -2,6 +2,9 @@ using Opsive.Shared.Utility;
 using UnityEngine.SceneManagement;
 using Xunit;
 
+// Tests that touch the engine stand-in's statics (Gizmos, Time, GlobalDictionary) must not run in parallel.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class GlobalDictionaryTests
 {
     private class Manager { }

@@ -3,9 +3,6 @@ using System.Linq;
 using Opsive.Shared.Utility;
 using Xunit;
 
-// Tests that touch the engine stand-in's statics (Gizmos, Time, GlobalDictionary) must not run in parallel.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 public class ResizableArrayTests
 {
     [Fact]
