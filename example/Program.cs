@@ -25,7 +25,7 @@ Console.WriteLine($"ResizableArray.Copy: {copy}");
 // 3. ListSlice<T>
 ListSlice<int> slice = (new List<int> { 9, 5, 7, 3, 8 }, 1, 4);
 var sorted = new int[slice.Count];
-slice.Sort(sorted, Comparer<int>.Default);
+slice.Sort(ref sorted, Comparer<int>.Default);
 Console.WriteLine($"ListSlice: Count {slice.Count}, Last {slice.Last}, [0] {slice[0]}, Contains(7) {slice.Contains(7)}, sorted {string.Join(",", sorted)}");
 
 // 4. ListSlice.CopyTo and ToListSlice

@@ -49,7 +49,7 @@ namespace Opsive.Shared.Utility
 
         public bool IsNull { get { return !m_SingleElementList && m_List == null; } }
 
-        public void Sort(T[] array, Comparer<T> comparer)
+        public void Sort(ref T[] array, Comparer<T> comparer)
         {
             int length = m_End - m_Start;
             if (array == null || array.Length < length)
@@ -89,7 +89,7 @@ namespace Opsive.Shared.Utility
         {
             for (int i = m_Start; i < m_End; ++i)
             {
-                if (this[i - m_Start].Equals(element))
+                if (EqualityComparer<T>.Default.Equals(this[i - m_Start], element))
                 {
                     return true;
                 }

@@ -14,6 +14,7 @@ public class ListSliceTests
         Assert.False(slice.IsNull);
         Assert.True(slice.Contains(5));
         Assert.False(slice.Contains(9));
+        Assert.False(new ListSlice<string>(new string[] { null }).Contains("a"));
         Assert.Equal(new[] { 5, 7, 3 }, slice.ToArray());
 
         var copy = new int[5];
@@ -22,8 +23,12 @@ public class ListSliceTests
         Assert.Equal(5, copied.Count);
 
         var sorted = new int[3];
-        slice.Sort(sorted, Comparer<int>.Default);
+        slice.Sort(ref sorted, Comparer<int>.Default);
         Assert.Equal(new[] { 3, 5, 7 }, sorted);
+
+        int[] grown = null;
+        slice.Sort(ref grown, Comparer<int>.Default);
+        Assert.Equal(new[] { 3, 5, 7 }, grown);
     }
 
     [Fact]
