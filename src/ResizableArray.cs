@@ -69,9 +69,9 @@ namespace Opsive.Shared.Utility
 
         /// <summary>
         /// For [a,b,c], Insert(1,x) first appends a copy of c to give [a,b,c,c], shifts right to
-        /// give [a,b,b,c], then writes x to give [a,x,b,c]. For an index at or past the array
-        /// length, the array is extended to index+1, Count becomes index+1 and the gap keeps
-        /// default values.
+        /// give [a,b,b,c], then writes x to give [a,x,b,c]. For an index past Count, the array is
+        /// resized to index+1, Count becomes index+1 and the gap keeps default values past the old
+        /// array length.
         /// </summary>
         public void Insert(int index, T item)
         {
@@ -81,7 +81,7 @@ namespace Opsive.Shared.Utility
             if (m_Array == null) {
                 m_Array = new T[1];
             }
-            if (index >= m_Array.Length) {
+            if (index > m_Count) {
                 System.Array.Resize<T>(ref m_Array, index + 1);
                 m_Count = index+1;
             } else {
