@@ -11,7 +11,7 @@ namespace Opsive.Shared.Utility
     /// names of objects in advance. Only the values are serialized - so realId of each field and/or
     /// property is not stored in the serialization byte array.
     /// </summary>
-    static public partial class Serializer<T> where T : Type
+    static public partial class Serializer<T> where T : new()
     {
         /// <summary>
         /// Use this method to convert a even length array of value bytes and a corresponding even length
