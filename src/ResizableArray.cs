@@ -76,13 +76,13 @@ namespace Opsive.Shared.Utility
         public void Insert(int index, T item)
         {
             if (index < 0) {
-                throw new System.ArgumentException("Index is lower than 0.");
+                throw new ArgumentException("Index is lower than 0.");
             }
             if (m_Array == null) {
                 m_Array = new T[1];
             }
             if (index > m_Count) {
-                System.Array.Resize<T>(ref m_Array, index + 1);
+                Array.Resize(ref m_Array, index + 1);
                 m_Count = index+1;
             } else {
                 // Appending the last element (a default one when empty) raises both the array length
@@ -150,7 +150,7 @@ namespace Opsive.Shared.Utility
         /// Only resets the count; later Adds overwrite the old slots.
         /// </summary>
         public void Clear() { m_Count = 0; }
-        public bool Contains(T item) { return !(IndexOf(item) == -1); }
+        public bool Contains(T item) { return IndexOf(item) != -1; }
         public bool Contains(object item) { return this.Contains((T)item); }
 
         public int IndexOf(T item)
