@@ -31,7 +31,6 @@ namespace Opsive.Shared.Utility
                 }
 
                 dict[id] = obj;
-                m_GlobalObjectDictionary[typeof(T)] = dict;
             }
             else
             {
@@ -52,7 +51,6 @@ namespace Opsive.Shared.Utility
             if (m_GlobalObjectDictionary.TryGetValue(typeof(T), out var dict))
             {
                 dict[id] = obj;
-                m_GlobalObjectDictionary[typeof(T)] = dict;
             }
             else
             {
